@@ -4,24 +4,24 @@ namespace EndGodsDataModels
 	[ProtoContract]
 	public class AIEnemyInfo
 	{
-		private int _count;
+		private int _id;
 		private int _skinIndex;
 		private bool _isBoss;
 		private float _bossScale;
 		/// <summary>
-		/// id reads and writes _count. Tag 24 matches LevelInfo's id tag, but tag numbers are
-		/// scoped to each contract, so the two never clash.
+		/// Tag 24 matches LevelInfo's id tag, but tag numbers are scoped to each contract, so the
+		/// two never clash.
 		/// </summary>
 		[ProtoMember(24, IsRequired = true)]
 		public int id
 		{
 			get
 			{
-				return this._count;
+				return this._id;
 			}
 			set
 			{
-				this._count = value;
+				this._id = value;
 			}
 		}
 		[ProtoMember(1, IsRequired = true)]
